@@ -1,0 +1,79 @@
+namespace Elsano.Untity.Fakes
+{
+    /// <summary>
+    /// Stub of FlagsHelper
+    /// </summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Elsano.Untity.FlagsHelper))]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of FlagsHelper")]
+    public class StubFlagsHelper : global::Elsano.Untity.FlagsHelper, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Elsano.Untity.FlagsHelper>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+    /// 初始化 <see cref="StubFlagsHelper"/> 类的新实例.
+    /// </summary>
+    public StubFlagsHelper()
+            :
+                base()
+        {
+            // The FlagsHelper base constructor runs before the stub is initialized, which does
+            // nothing here.
+            this.InitializeStub();
+        }
+
+                /// <summary>
+                /// CallBase stays false until a test changes it.
+                /// </summary>
+                private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// 获取或设置一个值，以指示一个值是否调用该方法的基类方法.
+        /// </summary>
+        /// <returns>如果调用基方法，则为值 true，否则为 false。 默认情况下，此属性设置为 false。</returns>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+
+
+        /// <summary>
+        /// 初始化打桩类.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// 获取或设置为该存根记录行为.
+        /// </summary>
+        /// <returns>为此存根记录行为.</returns>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {
+            get {
+                // A null instance behavior makes the getter return the current default behavior.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>
+        /// 获取或设置监察器以为存根模式记录行为。.
+        /// </summary>
+        /// <returns>记录该存根模式行为的监察器.</returns>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver {
+            get {
+                // A null instance observer makes the getter return the current observer.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}
