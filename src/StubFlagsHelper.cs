@@ -3,10 +3,10 @@ namespace Elsano.Untity.Fakes
     /// <summary>
     /// Stub of FlagsHelper
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Elsano.Untity.FlagsHelper))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Elsano.Untity.Helper.FlagsHelper))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of FlagsHelper")]
-    public class StubFlagsHelper : global::Elsano.Untity.FlagsHelper, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Elsano.Untity.FlagsHelper>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubFlagsHelper : global::Elsano.Untity.Helper.FlagsHelper, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Elsano.Untity.Helper.FlagsHelper>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>
     /// 初始化 <see cref="StubFlagsHelper"/> 类的新实例.

@@ -3,10 +3,10 @@ namespace Elsano.Untity.Fakes
     /// <summary>
     /// Stub of GuidCreater
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Elsano.Untity.GuidCreater))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Elsano.Untity.Helper.GuidCreater))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of GuidCreater")]
-    public class StubGuidCreater : global::Elsano.Untity.GuidCreater, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Elsano.Untity.GuidCreater>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubGuidCreater : global::Elsano.Untity.Helper.GuidCreater, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Elsano.Untity.Helper.GuidCreater>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>
     /// 初始化 <see cref="StubGuidCreater"/> 类的新实例.
