@@ -1,0 +1,21 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+namespace Elsano.Untity
+{
+    /// <summary>
+    /// Reflection helpers.
+    /// </summary>
+    public static class ReflectionUtil
+    {
+        /// <summary>
+        /// The field's T attribute, or null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static T GetDescriptionValue<T>(FieldInfo fieldInfo) where T : Attribute
+        {
+            return (T)Attribute.GetCustomAttribute(fieldInfo, typeof(T));
+        }
+    }
+}
