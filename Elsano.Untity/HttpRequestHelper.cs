@@ -1,6 +1,5 @@
 using System;
 using System.Net.Http;
-using System.Runtime.CompilerServices;
 using System.Text;
 
 namespace Elsano.Untity
@@ -47,7 +46,6 @@ namespace Elsano.Untity
         /// <summary>
         /// Sends the request (data, when not null, as UTF-8 JSON) and returns the response body.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static string Request(string url, HttpMethod method, string data, Version version)
         {
             using var request = new HttpRequestMessage(method, url) { Version = version };

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 
 namespace Elsano.Untity
 {
@@ -12,7 +11,6 @@ namespace Elsano.Untity
         /// <summary>
         /// The field's T attribute, or null.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static T GetDescriptionValue<T>(FieldInfo fieldInfo) where T : Attribute
         {
             return (T)Attribute.GetCustomAttribute(fieldInfo, typeof(T));

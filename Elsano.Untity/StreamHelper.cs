@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Runtime.CompilerServices;
 
 namespace Elsano.Untity
 {
@@ -29,7 +28,6 @@ namespace Elsano.Untity
         /// <summary>
         /// Bytes in the largest unit (up to TB) that keeps the value at least 1, with at most two decimals.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static string BytesToReadableValue(long number)
         {
             double value = number;
