@@ -44,13 +44,7 @@ namespace Elsano.Untity.Transfer
         /// </summary>
         public static byte[] Stream2Bytes(Stream stream)
         {
-            if (stream.CanSeek)
-            {
-                stream.Position = 0;
-            }
-            using var memory = new MemoryStream();
-            stream.CopyTo(memory);
-            return memory.ToArray();
+            return StreamTransfer.ToBytes(stream);
         }
 
         /// <summary>
@@ -81,21 +75,11 @@ namespace Elsano.Untity.Transfer
         }
 
         /// <summary>
-        /// As Stream2File, copying by a plain read loop into a file stream.
+        /// As Stream2File, through the plain read loop of Stream2Bytes2.
         /// </summary>
         public static void Stream2File2(Stream stream, string path)
         {
-            if (stream.CanSeek)
-            {
-                stream.Position = 0;
-            }
-            using var file = new FileStream(path, FileMode.Create, FileAccess.Write);
-            byte[] buffer = new byte[4096];
-            int read;
-            while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
-            {
-                file.Write(buffer, 0, read);
-            }
+            File.WriteAllBytes(path, Stream2Bytes2(stream));
         }
     }
 }
