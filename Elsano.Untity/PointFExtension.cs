@@ -31,7 +31,7 @@ namespace Elsano.Untity
         /// </summary>
         public static double AnglePox(this PointF point)
         {
-            return Math.Atan2(point.Y, point.X) * 180 / Math.PI;
+            return RadPox(point) * 180 / Math.PI;
         }
 
         /// <summary>

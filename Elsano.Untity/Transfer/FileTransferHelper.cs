@@ -20,7 +20,7 @@ namespace Elsano.Untity.Transfer
         /// </summary>
         public static Stream Bytes2Stream(byte[] bytes)
         {
-            return new MemoryStream(bytes);
+            return StreamTransfer.FromBytes(bytes);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace Elsano.Untity.Transfer
         /// </summary>
         public static Stream File2Stream(string path)
         {
-            return new MemoryStream(File.ReadAllBytes(path));
+            return StreamTransfer.FromFile(path);
         }
 
         /// <summary>
