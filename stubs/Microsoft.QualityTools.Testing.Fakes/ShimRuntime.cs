@@ -77,8 +77,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         /// <summary>
-        /// Members of type without a delegate follow behavior. Its type initializer is left out: once
-        /// it has run or failed, that cannot be undone.
+        /// Members of type without a delegate follow behavior; null detaches it. Its type initializer
+        /// is left out: once it has run or failed, that cannot be undone. So are its generic methods,
+        /// whose instantiations are not known before they are called: they run their real code.
         /// </summary>
         internal static void AttachToType(Type type, IShimBehavior behavior)
         {
@@ -208,7 +209,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             }
             if (call == null)
             {
-                return behaviors.TryGetValue(member.DeclaringType, out IShimBehavior behavior) && !behavior.CallsOriginal(member);
+                return behaviors.TryGetValue(member.DeclaringType, out IShimBehavior behavior) && behavior?.CallsOriginal(member) == false;
             }
             object[] callArgs = member.IsStatic ? args : args.Prepend(instance).ToArray();
             try

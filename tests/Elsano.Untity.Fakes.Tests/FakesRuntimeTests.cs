@@ -213,6 +213,10 @@ namespace Elsano.Untity.Fakes.Tests
                 ShimMemoryCacheKeyHelper.BehaveAsCurrent();
                 Assert.Equal("p:s:i", MemoryCacheKeyHelper.GetKey("m", "s", "i"));
                 ShimMemoryCacheKeyHelper.BehaveAsNotImplemented();
+
+                // A null behaviour detaches it: unshimmed members run their real code again.
+                ShimMemoryCacheKeyHelper.Behavior = null;
+                Assert.Equal("p:s:i", MemoryCacheKeyHelper.GetKey("m", "s", "i"));
             }
             Assert.Equal("m:", MemoryCacheKeyHelper.GetPrefix("m"));
             Assert.Equal("m:s:i", MemoryCacheKeyHelper.GetKey("m", "s", "i"));
