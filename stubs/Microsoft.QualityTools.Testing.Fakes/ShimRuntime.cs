@@ -83,6 +83,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// </summary>
         internal static void AttachToType(Type type, IShimBehavior behavior)
         {
+            if (behavior == null)
+            {
+                behaviors.Remove(type);
+                return;
+            }
             behaviors[type] = behavior;
             foreach (MethodBase member in type.GetMethods(AnyMember).Concat<MethodBase>(type.GetConstructors(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)))
             {
@@ -209,7 +214,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             }
             if (call == null)
             {
-                return behaviors.TryGetValue(member.DeclaringType, out IShimBehavior behavior) && behavior?.CallsOriginal(member) == false;
+                return behaviors.TryGetValue(member.DeclaringType, out IShimBehavior behavior) && !behavior.CallsOriginal(member);
             }
             object[] callArgs = member.IsStatic ? args : args.Prepend(instance).ToArray();
             try
