@@ -39,7 +39,7 @@ namespace Elsano.Untity
         /// </summary>
         public static double AngleClockWise(this PointF pointTo, PointF pointFrom)
         {
-            double angle = Math.Atan2(pointTo.Y - pointFrom.Y, pointTo.X - pointFrom.X) * 180 / Math.PI;
+            double angle = AnglePox(new PointF(pointTo.X - pointFrom.X, pointTo.Y - pointFrom.Y));
             return angle < 0 ? angle + 360 : angle;
         }
 

@@ -13,12 +13,7 @@ namespace Elsano.Untity
         /// </summary>
         public static string CreateFromNull(string name, List<string> names, string format)
         {
-            for (int? i = null; ; i = (i ?? 0) + 1)
-            {
-                var result = GetFormat(name, format, i);
-                if (!names.Contains(result))
-                    return result;
-            }
+            return UniqueName.FirstFree(names, null, i => GetFormat(name, format, i));
         }
 
         /// <summary>
@@ -26,12 +21,7 @@ namespace Elsano.Untity
         /// </summary>
         public static string CreateFromZero(string name, List<string> names, string format)
         {
-            for (int i = 0; ; i++)
-            {
-                var result = GetFormat(name, format, (int?)i);
-                if (!names.Contains(result))
-                    return result;
-            }
+            return UniqueName.FirstFree(names, 0, i => GetFormat(name, format, i));
         }
 
         /// <summary>
@@ -39,12 +29,7 @@ namespace Elsano.Untity
         /// </summary>
         public static string CreateFromFirst(string name, List<string> names, string format)
         {
-            for (int i = 1; ; i++)
-            {
-                var result = GetFormat(name, format, (int?)i);
-                if (!names.Contains(result))
-                    return result;
-            }
+            return UniqueName.FirstFree(names, 1, i => GetFormat(name, format, i));
         }
 
         /// <summary>

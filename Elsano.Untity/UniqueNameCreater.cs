@@ -13,12 +13,7 @@ namespace Elsano.Untity
         /// </summary>
         public string Create(string name, List<string> names, string format)
         {
-            for (int i = 1; ; i++)
-            {
-                var result = GetFormatName(name, format, (int?)i);
-                if (!names.Contains(result))
-                    return result;
-            }
+            return UniqueName.FirstFree(names, 1, i => GetFormatName(name, format, i));
         }
 
         /// <summary>
@@ -26,12 +21,7 @@ namespace Elsano.Untity
         /// </summary>
         public string Create_Null(string name, List<string> names, string format)
         {
-            for (int? i = null; ; i = (i ?? 0) + 1)
-            {
-                var result = GetFormatName(name, format, i);
-                if (!names.Contains(result))
-                    return result;
-            }
+            return UniqueName.FirstFree(names, null, i => GetFormatName(name, format, i));
         }
 
         /// <summary>
