@@ -70,11 +70,12 @@ namespace Elsano.Untity
         }
 
         /// <summary>
-        /// The big-endian floats of a checked read reply (address, function, byte count, data, CRC); returns how many.
+        /// The big-endian floats of a checked read reply (address, function, byte count, data, CRC); returns how many
+        /// (none for an exception reply, whose function has its high bit set).
         /// </summary>
         public static int GetReceivedDatas(byte[] message, out double[] datas)
         {
-            if (!CheckReceivedMessage(message))
+            if (!CheckReceivedMessage(message) || (message[1] & 0x80) != 0)
             {
                 datas = Array.Empty<double>();
                 return 0;

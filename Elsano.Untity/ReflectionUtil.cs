@@ -9,11 +9,11 @@ namespace Elsano.Untity
     public static class ReflectionUtil
     {
         /// <summary>
-        /// The field's T attribute, or null.
+        /// The field's T attribute, or null (also for no field, as for an enum value that is no single member).
         /// </summary>
         public static T GetDescriptionValue<T>(FieldInfo fieldInfo) where T : Attribute
         {
-            return (T)Attribute.GetCustomAttribute(fieldInfo, typeof(T));
+            return fieldInfo == null ? null : (T)Attribute.GetCustomAttribute(fieldInfo, typeof(T));
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Elsano.Untity
         /// </summary>
         public static bool VerifyEmailFormat(string email)
         {
-            return !string.IsNullOrEmpty(email) && Regex.IsMatch(email, @"^[\w.+-]+@[\w-]+(\.[\w-]+)+$");
+            return !string.IsNullOrEmpty(email) && Regex.IsMatch(email, @"^[\w.+-]+@[\w-]+(\.[\w-]+)+\z");
         }
     }
 }

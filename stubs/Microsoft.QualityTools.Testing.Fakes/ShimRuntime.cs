@@ -79,7 +79,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>
         /// Members of type without a delegate follow behavior; null detaches it. Its type initializer
         /// is left out: once it has run or failed, that cannot be undone. So are its generic methods,
-        /// whose instantiations are not known before they are called: they run their real code.
+        /// whose instantiations are not known before they are called, and its static members whose
+        /// body all reference-type instantiations share: they run their real code.
         /// </summary>
         internal static void AttachToType(Type type, IShimBehavior behavior)
         {

@@ -171,7 +171,7 @@ namespace Elsano.Untity.Fakes.Tests
         public void EmailCheckAndRandomRange()
         {
             Assert.True(RegExHelper.VerifyEmailFormat("a.b@example.com"));
-            foreach (var bad in new[] { null, "", "a@", "a b@c.d" })
+            foreach (var bad in new[] { null, "", "a@", "a b@c.d", "a@b.com\n" })
                 Assert.False(RegExHelper.VerifyEmailFormat(bad));
             var seen = new HashSet<int>();
             for (int i = 0; i < 200; i++)

@@ -61,6 +61,12 @@ namespace Elsano.Untity.Fakes.Tests
             reply[4] ^= 0xFF;
             Assert.Equal(0, ModBusRtuHelper.GetReceivedDatas(reply, out datas));
             Assert.Empty(datas);
+
+            byte[] exception = { 1, 0x83, 4, 0, 0 };
+            ModBusRtuHelper.GetCRC16(exception[..3], ref crc);
+            crc.CopyTo(exception, 3);
+            Assert.Equal(0, ModBusRtuHelper.GetReceivedDatas(exception, out datas));
+            Assert.Empty(datas);
         }
 
         [Fact]

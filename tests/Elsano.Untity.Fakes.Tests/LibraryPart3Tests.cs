@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using Elsano.Untity;
 using Xunit;
@@ -101,6 +102,8 @@ namespace Elsano.Untity.Fakes.Tests
             Assert.Equal("Red", Color.Red.GetDisplayText());
             Assert.Equal("Plain", Color.Plain.GetDescriptionText());
             Assert.Equal("Plain", Color.Plain.GetDisplayText());
+            Assert.Equal("ReadOnly, Hidden", (FileAttributes.ReadOnly | FileAttributes.Hidden).GetDescriptionText());
+            Assert.Equal("ReadOnly, Hidden", (FileAttributes.ReadOnly | FileAttributes.Hidden).GetDisplayText());
             Assert.Null(ReflectionUtil.GetDescriptionValue<DescriptionAttribute>(typeof(Color).GetField("Plain")));
         }
 
