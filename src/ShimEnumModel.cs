@@ -45,7 +45,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.EnumModel()" /> 构造函数。</summary>
         public new static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.EnumModel> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // The null instance makes this apply to every EnumModel constructed while shims
                 // are active. The delegate receives the object under construction.
@@ -55,7 +55,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.Description.get" /> 方法。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DescriptionGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Uncurrify turns the parameterless delegate into one that takes the EnumModel as
                 // its first argument. Passing base.Instance limits the detour to that one object,
@@ -66,7 +66,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.Description.set" /> 方法。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DescriptionSetString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Description", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Description", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // The trailing typeof(string) is the setter's single parameter. The name and the
                 // type list must match the real accessor exactly, or the detour is never bound.
@@ -76,7 +76,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.Name.get" /> 方法。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Name is shimmed per instance in the same way as Description, so a Name delegate
                 // set on one shim does not affect other EnumModel objects.
@@ -86,7 +86,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.Name.set" /> 方法。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Elsano.Untity.EnumModel, string>(value), typeof(global::Elsano.Untity.EnumModel), base.Instance, "set_Name", typeof(void), typeof(string));
             }
@@ -94,7 +94,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.Value.get" /> 方法。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ValueGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Value is an int, so the return type listed here is typeof(int). If the
                 // property's type changes in EnumModel, this list must change with it.
@@ -104,7 +104,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="EnumModel.Value.set" /> 方法。</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ValueSetInt32 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Setters list typeof(void) as their return type, matching the real set_Value
                 // accessor.
@@ -117,7 +117,7 @@ namespace Elsano.Untity.Fakes {
             
             /// <summary>填充 <see cref="EnumModel.Description.get" /> 方法。</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Elsano.Untity.EnumModel, string> DescriptionGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
                     // Unlike the per-instance DescriptionGet, null here means every EnumModel. The
                     // delegate therefore receives the instance explicitly as its first argument.
@@ -127,7 +127,7 @@ namespace Elsano.Untity.Fakes {
             
             /// <summary>填充 <see cref="EnumModel.Description.set" /> 方法。</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.EnumModel, string> DescriptionSetString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Description", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Description", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
                     // Applies to every EnumModel; the delegate gets the target instance first and
                     // the assigned string second.
@@ -137,7 +137,7 @@ namespace Elsano.Untity.Fakes {
             
             /// <summary>填充 <see cref="EnumModel.Name.get" /> 方法。</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Elsano.Untity.EnumModel, string> NameGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.EnumModel), null, "get_Name", typeof(string));
                 }
@@ -145,7 +145,7 @@ namespace Elsano.Untity.Fakes {
             
             /// <summary>填充 <see cref="EnumModel.Name.set" /> 方法。</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.EnumModel, string> NameSetString {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.EnumModel), null, "set_Name", typeof(void), typeof(string));
                 }
@@ -153,7 +153,7 @@ namespace Elsano.Untity.Fakes {
             
             /// <summary>填充 <see cref="EnumModel.Value.get" /> 方法。</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Elsano.Untity.EnumModel, int> ValueGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.EnumModel), null, "get_Value", typeof(int));
                 }
@@ -161,7 +161,7 @@ namespace Elsano.Untity.Fakes {
             
             /// <summary>填充 <see cref="EnumModel.Value.set" /> 方法。</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.EnumModel, int> ValueSetInt32 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
                     // Every EnumModel's Value setter is replaced; the delegate receives the
                     // instance and the int being assigned.

@@ -39,7 +39,7 @@ namespace Elsano.Untity.Fakes {
         }
         
         /// <summary>填充 <see cref="EnumerableExtension.Multi{TSource}(IEnumerable{TSource}, Func{TSource, double})" /> 方法。</summary>
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Multi", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Multi", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
         public static void MultiOf1IEnumerableOfM0FuncOfM0Double<TSource>(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<TSource>, global::System.Func<TSource, double>, double> shim) {
             // The detour is registered only for the closed TSource given at call time. Shimming
             // Multi<int> leaves Multi<string> running the real code, so each element type needs
@@ -49,7 +49,7 @@ namespace Elsano.Untity.Fakes {
         }
         
         /// <summary>填充 <see cref="EnumerableExtension.ToDataTable{T}(IEnumerable{T})" /> 方法。</summary>
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToDataTable", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToDataTable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
         public static void ToDataTableOf1IEnumerableOfM0<T>(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<T>, global::System.Data.DataTable> shim) where T : new() {
             // The new() constraint mirrors the one on ToDataTable, so only element types the real
             // method accepts can be shimmed.

@@ -45,7 +45,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.Bytes2File(Byte[], String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte[], string> Bytes2FileByteArrayString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bytes2File", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bytes2File", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // This is a static method, so no instance is passed. The detour replaces
                 // Bytes2File for every caller while shims are active.
@@ -55,7 +55,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.Bytes2Stream(Byte[])" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], Stream> Bytes2StreamByteArray {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bytes2Stream", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bytes2Stream", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // The name string and the types (return Stream, parameter byte[]) together select
                 // the method. If Bytes2Stream is renamed and this string is not updated, the
@@ -66,7 +66,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.FileTransferHelper()" /> 构造函数。</summary>
         public new static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.Transfer.FileTransferHelper> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // No instance is given, so this applies to every FileTransferHelper constructed
                 // while shims are active.
@@ -76,7 +76,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.File2Bytes(String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, byte[]> File2BytesString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("File2Bytes", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("File2Bytes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // A shimmed File2Bytes returns whatever the delegate supplies without calling the
                 // real method, so the path passed in need not exist.
@@ -86,7 +86,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.File2Stream(String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Stream> File2StreamString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("File2Stream", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("File2Stream", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.Transfer.FileTransferHelper), "File2Stream", typeof(global::System.IO.Stream), typeof(string));
             }
@@ -94,7 +94,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.Stream2Bytes2(Stream)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Stream, byte[]> Stream2Bytes2Stream {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2Bytes2", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2Bytes2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Stream2Bytes2 and Stream2Bytes have the same signature, so only this name string
                 // tells them apart. Shimming one leaves the other running the real code.
@@ -104,7 +104,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.Stream2Bytes(Stream)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Stream, byte[]> Stream2BytesStream {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2Bytes", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2Bytes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.Transfer.FileTransferHelper), "Stream2Bytes", typeof(byte[]), typeof(global::System.IO.Stream));
             }
@@ -112,7 +112,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.Stream2File2(Stream, String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, string> Stream2File2StreamString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2File2", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2File2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Stream2File2 likewise differs from Stream2File only by name. Both take (Stream,
                 // string) and return void.
@@ -122,7 +122,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FileTransferHelper.Stream2File(Stream, String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, string> Stream2FileStreamString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2File", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Stream2File", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.Transfer.FileTransferHelper), "Stream2File", typeof(void), typeof(global::System.IO.Stream), typeof(string));
             }

@@ -42,7 +42,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FlagsHelper.FlagsHelper()" /> 构造函数。</summary>
         public new static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.Helper.FlagsHelper> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Applies to every FlagsHelper constructed while shims are active, because the
                 // instance argument is null.
@@ -52,7 +52,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FlagsHelper.ToList(String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, List<string>> ToListString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // The return type List<string> is part of the match. If ToList's return type
                 // changes, this registration no longer finds the method.
@@ -62,7 +62,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FlagsHelper.ToString(List&lt;String&gt;)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List<string>, string> ToStringListOfString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // The List<string> parameter binds this to FlagsHelper's static ToString, not the
                 // inherited object.ToString(), which takes no arguments.

@@ -42,7 +42,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FloatListHelper.FloatListHelper()" /> 构造函数。</summary>
         public new static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.Helper.FloatListHelper> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // A null instance means every FloatListHelper constructed while shims are active
                 // is affected.
@@ -52,7 +52,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FloatListHelper.ToList(String)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, List<float>> ToListString {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // This ToList returns List<float>. FlagsHelper.ToList has the same name but
                 // returns List<string>, so each is registered through its own shim class.
@@ -62,7 +62,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="FloatListHelper.ToString(IEnumerable&lt;Single&gt;)" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerable<float>, string> ToStringIEnumerableOfSingle {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // The type list names the declared parameter type IEnumerable<float>, not the
                 // List<float> or array a caller might actually pass.

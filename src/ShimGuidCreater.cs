@@ -40,7 +40,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="GuidCreater.GuidCreater()" /> 构造函数。</summary>
         public new static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Elsano.Untity.Helper.GuidCreater> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(20))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Applies to every GuidCreater constructed while shims are active, because no
                 // instance is passed.
@@ -50,7 +50,7 @@ namespace Elsano.Untity.Fakes {
         
         /// <summary>填充 <see cref="GuidCreater.CreateN" /> 方法。</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> CreateN {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateN", (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimCallBehavior)(24))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateN", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set {
                 // CreateN takes no parameters, so only its return type follows the name. A
                 // delegate returning a fixed string makes output that depends on a new GUID

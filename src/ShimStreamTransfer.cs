@@ -4,6 +4,7 @@ namespace Elsano.Untity.Fakes
     using System;
     using System.Diagnostics;
     using System.IO;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -55,7 +56,7 @@ namespace Elsano.Untity.Fakes
         {
             // Replaces the parameterless constructor for every instance, because the instance
             // passed to SetShimPublicInstance is null.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.StreamTransfer), null, ".ctor", typeof(void), new Type[] {}); }
         }
 
@@ -63,13 +64,13 @@ namespace Elsano.Untity.Fakes
         {
             // The match is by name plus the exact parameter list, here a single byte array, so a
             // signature change in StreamTransfer breaks this detour.
-            [ShimMethod("FromBytes", 24)]
+            [ShimMethod("FromBytes", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StreamTransfer), "FromBytes", typeof(System.IO.Stream), new Type[] { typeof(byte).MakeArrayType() }); }
         }
 
         public static FakesDelegates.Func<string, System.IO.Stream> FromFileString
         {
-            [ShimMethod("FromFile", 24)]
+            [ShimMethod("FromFile", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StreamTransfer), "FromFile", typeof(System.IO.Stream), new Type[] { typeof(string) }); }
         }
 
@@ -77,7 +78,7 @@ namespace Elsano.Untity.Fakes
         {
             // The return type is given as typeof(byte).MakeArrayType(), which must match byte[]
             // exactly for the detour to bind.
-            [ShimMethod("ToBytes", 24)]
+            [ShimMethod("ToBytes", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StreamTransfer), "ToBytes", typeof(byte).MakeArrayType(), new Type[] { typeof(System.IO.Stream) }); }
         }
 
@@ -85,7 +86,7 @@ namespace Elsano.Untity.Fakes
         {
             // The detour returns nothing, so a test that needs to check what would have been
             // written has to capture the stream and path inside the delegate.
-            [ShimMethod("ToFile", 24)]
+            [ShimMethod("ToFile", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StreamTransfer), "ToFile", typeof(void), new Type[] { typeof(System.IO.Stream), typeof(string) }); }
         }
     }

@@ -3,6 +3,7 @@ namespace Elsano.Untity.Fakes
 {
     using System;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -45,7 +46,7 @@ namespace Elsano.Untity.Fakes
         {
             // The delegate takes the input text and the Encoding in the same order as the real
             // method, and its return value replaces the decoded text.
-            [ShimMethod("DecryptByBase64", 24)]
+            [ShimMethod("DecryptByBase64", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StringExtension), "DecryptByBase64", typeof(string), new Type[] { typeof(string), typeof(System.Text.Encoding) }); }
         }
 
@@ -53,7 +54,7 @@ namespace Elsano.Untity.Fakes
         {
             // This shares its delegate shape with DecryptByBase64, so the two setters are told
             // apart only by the method name they bind.
-            [ShimMethod("EncryptByBase64", 24)]
+            [ShimMethod("EncryptByBase64", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StringExtension), "EncryptByBase64", typeof(string), new Type[] { typeof(string), typeof(System.Text.Encoding) }); }
         }
     }

@@ -4,6 +4,7 @@ namespace Elsano.Untity.Fakes
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -46,7 +47,7 @@ namespace Elsano.Untity.Fakes
         {
             // The two List<string> arguments are passed in the original parameter order. A detour
             // that swaps them changes the result whenever the comparison is not symmetric.
-            [ShimMethod("ContainsC", 24)]
+            [ShimMethod("ContainsC", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StringListExtension), "ContainsC", typeof(bool), new Type[] { typeof(System.Collections.Generic.List<string>), typeof(System.Collections.Generic.List<string>) }); }
         }
 
@@ -54,7 +55,7 @@ namespace Elsano.Untity.Fakes
         {
             // EqualC has the same signature as ContainsC, so an assignment to the wrong property
             // still compiles and binds the other method.
-            [ShimMethod("EqualC", 24)]
+            [ShimMethod("EqualC", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StringListExtension), "EqualC", typeof(bool), new Type[] { typeof(System.Collections.Generic.List<string>), typeof(System.Collections.Generic.List<string>) }); }
         }
     }

@@ -4,6 +4,7 @@ namespace Elsano.Untity.Fakes
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -44,7 +45,7 @@ namespace Elsano.Untity.Fakes
         {
             // This detour intercepts every parameterless construction of StringListHelper, not
             // just one instance.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.StringListHelper), null, ".ctor", typeof(void), new Type[] {}); }
         }
 
@@ -52,7 +53,7 @@ namespace Elsano.Untity.Fakes
         {
             // This binds the static ToList(string) overload. The shim for TreeParentIdsHelper has
             // a method of the same name that returns List<long> instead.
-            [ShimMethod("ToList", 24)]
+            [ShimMethod("ToList", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StringListHelper), "ToList", typeof(System.Collections.Generic.List<string>), new Type[] { typeof(string) }); }
         }
 
@@ -60,7 +61,7 @@ namespace Elsano.Untity.Fakes
         {
             // This binds a static ToString that takes IEnumerable<string>. Object.ToString is not
             // affected, because the parameter list is part of the match.
-            [ShimMethod("ToString", 24)]
+            [ShimMethod("ToString", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.StringListHelper), "ToString", typeof(string), new Type[] { typeof(System.Collections.Generic.IEnumerable<string>) }); }
         }
     }

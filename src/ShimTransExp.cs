@@ -3,6 +3,7 @@ namespace Elsano.Untity.Fakes
 {
     using System;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -46,7 +47,7 @@ namespace Elsano.Untity.Fakes
         {
             // GetFunc is non-public, which is why SetShimNonPublicStatic is used and the value is
             // cast to Delegate first.
-            [ShimMethod("GetFunc", 40)]
+            [ShimMethod("GetFunc", BindingFlags.Static | BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Func<global::System.Func<TIn, TOut>>)value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), "GetFunc", typeof(System.Func<TIn, TOut>), new Type[] {}); }
         }
 
@@ -54,14 +55,14 @@ namespace Elsano.Untity.Fakes
         {
             // Detouring the static constructor stops the real type initializer from running for
             // this closed generic type, so any static state it would set up stays unset.
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Action)value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), ".cctor", typeof(void), new Type[] {}); }
         }
 
         public static FakesDelegates.Func<TIn, TOut> TranslateT0
         {
             // The delegate stands in for Translate, which maps one TIn value to one TOut value.
-            [ShimMethod("Translate", 24)]
+            [ShimMethod("Translate", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), "Translate", typeof(TOut), new Type[] { typeof(TIn) }); }
         }
     }

@@ -4,6 +4,7 @@ namespace Elsano.Untity.Fakes
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -46,7 +47,7 @@ namespace Elsano.Untity.Fakes
         public static FakesDelegates.Action<global::Elsano.Untity.TreeParentIdsHelper> Constructor
         {
             // Replaces the parameterless constructor for every TreeParentIdsHelper instance.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), null, ".ctor", typeof(void), new Type[] {}); }
         }
 
@@ -54,7 +55,7 @@ namespace Elsano.Untity.Fakes
         {
             // This overload works on a List<long> of parent ids and is told apart from the string
             // overload only by its parameter types.
-            [ShimMethod("GetChildParentIds", 24)]
+            [ShimMethod("GetChildParentIds", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), "GetChildParentIds", typeof(System.Collections.Generic.List<long>), new Type[] { typeof(long), typeof(System.Collections.Generic.List<long>) }); }
         }
 
@@ -62,7 +63,7 @@ namespace Elsano.Untity.Fakes
         {
             // This is the string form of the same operation: the first argument is the id and the
             // second is the text form of the parent ids.
-            [ShimMethod("GetChildParentIds", 24)]
+            [ShimMethod("GetChildParentIds", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), "GetChildParentIds", typeof(string), new Type[] { typeof(long), typeof(string) }); }
         }
 
@@ -70,7 +71,7 @@ namespace Elsano.Untity.Fakes
         {
             // This binds the List<long> overload of GetLastParentID. Code that passes the string
             // form is not redirected by this setter.
-            [ShimMethod("GetLastParentID", 24)]
+            [ShimMethod("GetLastParentID", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), "GetLastParentID", typeof(long), new Type[] { typeof(System.Collections.Generic.List<long>) }); }
         }
 
@@ -78,7 +79,7 @@ namespace Elsano.Untity.Fakes
         {
             // This binds the string overload of GetLastParentID. It has to be set separately if
             // the code under test parses the text itself.
-            [ShimMethod("GetLastParentID", 24)]
+            [ShimMethod("GetLastParentID", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), "GetLastParentID", typeof(long), new Type[] { typeof(string) }); }
         }
 
@@ -86,14 +87,14 @@ namespace Elsano.Untity.Fakes
         {
             // This binds the static ToList(string) that returns List<long>, not the string list
             // version on StringListHelper.
-            [ShimMethod("ToList", 24)]
+            [ShimMethod("ToList", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), "ToList", typeof(System.Collections.Generic.List<long>), new Type[] { typeof(string) }); }
         }
 
         public static FakesDelegates.Func<List<long>, string> ToStringListOfInt64
         {
             // The List<long> parameter keeps this static ToString separate from Object.ToString.
-            [ShimMethod("ToString", 24)]
+            [ShimMethod("ToString", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.TreeParentIdsHelper), "ToString", typeof(string), new Type[] { typeof(System.Collections.Generic.List<long>) }); }
         }
     }

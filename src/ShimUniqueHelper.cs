@@ -4,6 +4,7 @@ namespace Elsano.Untity.Fakes
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -46,7 +47,7 @@ namespace Elsano.Untity.Fakes
         public static FakesDelegates.Action<global::Elsano.Untity.UniqueHelper> Constructor
         {
             // Replaces the parameterless constructor for all UniqueHelper instances.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.UniqueHelper), null, ".ctor", typeof(void), new Type[] {}); }
         }
 
@@ -55,7 +56,7 @@ namespace Elsano.Untity.Fakes
             // CreateFromFirst, CreateFromNull and CreateFromZero share one delegate shape of
             // string, List<string> and string, so only the property chosen decides which method is
             // detoured.
-            [ShimMethod("CreateFromFirst", 24)]
+            [ShimMethod("CreateFromFirst", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UniqueHelper), "CreateFromFirst", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
         }
 
@@ -63,7 +64,7 @@ namespace Elsano.Untity.Fakes
         {
             // Setting this detour leaves CreateFromFirst and CreateFromZero running their real
             // code unless they are also set.
-            [ShimMethod("CreateFromNull", 24)]
+            [ShimMethod("CreateFromNull", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UniqueHelper), "CreateFromNull", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
         }
 
@@ -71,7 +72,7 @@ namespace Elsano.Untity.Fakes
         {
             // The arguments reach the delegate in the original order: the string, the list, then
             // the last string.
-            [ShimMethod("CreateFromZero", 24)]
+            [ShimMethod("CreateFromZero", BindingFlags.Static | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UniqueHelper), "CreateFromZero", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
         }
 
@@ -79,7 +80,7 @@ namespace Elsano.Untity.Fakes
         {
             // GetFormat is non-public. It is detoured by its exact signature, and the int overload
             // is distinct from the int? overload.
-            [ShimMethod("GetFormat", 40)]
+            [ShimMethod("GetFormat", BindingFlags.Static | BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Func<string, string, int, string>)value, typeof(global::Elsano.Untity.UniqueHelper), "GetFormat", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
         }
 
@@ -87,7 +88,7 @@ namespace Elsano.Untity.Fakes
         {
             // This covers only calls that go through the int? overload. A call that binds the int
             // overload is not redirected by this setter.
-            [ShimMethod("GetFormat", 40)]
+            [ShimMethod("GetFormat", BindingFlags.Static | BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Func<string, string, int?, string>)value, typeof(global::Elsano.Untity.UniqueHelper), "GetFormat", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
         }
     }

@@ -4,6 +4,7 @@ namespace Elsano.Untity.Fakes
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -51,7 +52,7 @@ namespace Elsano.Untity.Fakes
         public static FakesDelegates.Action<global::Elsano.Untity.UniqueNameCreater> Constructor
         {
             // Replaces the parameterless constructor for every UniqueNameCreater.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.UniqueNameCreater), null, ".ctor", typeof(void), new Type[] {}); }
         }
 
@@ -60,14 +61,14 @@ namespace Elsano.Untity.Fakes
             // Uncurrify adapts the delegate, which takes no instance argument, to the runtime's
             // shape of instance plus arguments, and base.Instance limits the detour to the bound
             // object.
-            [ShimMethod("Create", 20)]
+            [ShimMethod("Create", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Elsano.Untity.UniqueNameCreater, string, System.Collections.Generic.List<string>, string, string>(value), typeof(global::Elsano.Untity.UniqueNameCreater), base.Instance, "Create", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
         }
 
         public FakesDelegates.Func<string, System.Collections.Generic.List<string>, string, string> Create_NullStringListOfStringString
         {
             // Create_Null has the same signature as Create. Each one needs its own detour.
-            [ShimMethod("Create_Null", 20)]
+            [ShimMethod("Create_Null", BindingFlags.Instance | BindingFlags.Public)]
             set { ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Elsano.Untity.UniqueNameCreater, string, System.Collections.Generic.List<string>, string, string>(value), typeof(global::Elsano.Untity.UniqueNameCreater), base.Instance, "Create_Null", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
         }
 
@@ -75,7 +76,7 @@ namespace Elsano.Untity.Fakes
         {
             // GetFormatName is non-public, so SetShimNonPublicInstance is used, still scoped to
             // base.Instance.
-            [ShimMethod("GetFormatName", 36)]
+            [ShimMethod("GetFormatName", BindingFlags.Instance | BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Elsano.Untity.UniqueNameCreater, string, string, int, string>(value), typeof(global::Elsano.Untity.UniqueNameCreater), base.Instance, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
         }
 
@@ -83,7 +84,7 @@ namespace Elsano.Untity.Fakes
         {
             // This is the int? overload of GetFormatName. The int overload above is a separate
             // detour.
-            [ShimMethod("GetFormatName", 36)]
+            [ShimMethod("GetFormatName", BindingFlags.Instance | BindingFlags.NonPublic)]
             set { ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Elsano.Untity.UniqueNameCreater, string, string, int?, string>(value), typeof(global::Elsano.Untity.UniqueNameCreater), base.Instance, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
         }
 
@@ -98,7 +99,7 @@ namespace Elsano.Untity.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Elsano.Untity.UniqueNameCreater, string, System.Collections.Generic.List<string>, string, string> CreateStringListOfStringString
             {
-                [ShimMethod("Create", 20)]
+                [ShimMethod("Create", BindingFlags.Instance | BindingFlags.Public)]
                 set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "Create", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
             }
 
@@ -108,7 +109,7 @@ namespace Elsano.Untity.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Elsano.Untity.UniqueNameCreater, string, System.Collections.Generic.List<string>, string, string> Create_NullStringListOfStringString
             {
-                [ShimMethod("Create_Null", 20)]
+                [ShimMethod("Create_Null", BindingFlags.Instance | BindingFlags.Public)]
                 set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "Create_Null", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
             }
 
@@ -116,7 +117,7 @@ namespace Elsano.Untity.Fakes
             {
                 // This detours the non-public int overload for every instance, and the instance
                 // comes first in the delegate.
-                [ShimMethod("GetFormatName", 36)]
+                [ShimMethod("GetFormatName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
             }
 
@@ -124,7 +125,7 @@ namespace Elsano.Untity.Fakes
             {
                 // This detours the non-public int? overload for every instance. It must be set
                 // apart from the int overload.
-                [ShimMethod("GetFormatName", 36)]
+                [ShimMethod("GetFormatName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
             }
         }

@@ -78,7 +78,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BitTransfer> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detours the parameterless constructor for every instance created while shims are
@@ -92,7 +92,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, Char, byte[]> FromStringStringChar
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FromString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FromString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(BitTransfer), "FromString", typeof(System.Byte[]), typeof(string), typeof(Char));
@@ -106,7 +106,7 @@ namespace Elsano.Untity.Fakes
         {
             // The property name carries the parameter types so it does not clash with the instance
             // ToString. The method name given here is the one looked up on the shimmed type.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The lookup uses the parameter types byte[] and Char. Only this static overload
@@ -180,7 +180,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BytesTransfer> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detours the parameterless constructor of BytesTransfer. The delegate receives
@@ -194,7 +194,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Text.Encoding, byte[]> FromStringStringEncoding
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FromString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FromString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(BytesTransfer), "FromString", typeof(System.Byte[]), typeof(string), typeof(System.Text.Encoding));
@@ -206,7 +206,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], System.Text.Encoding, string> ToStringByteArrayEncoding
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the static overload taking byte[] and Encoding is matched. Object.ToString
@@ -280,7 +280,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DataStatusHelper> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detours the parameterless constructor of DataStatusHelper. The delegate receives
@@ -294,7 +294,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Collections.Generic.List<string>> ToListString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DataStatusHelper), "ToList", typeof(System.Collections.Generic.List<string>), typeof(string));
@@ -306,7 +306,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<string>, string> ToStringListOfString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the static ToString taking List<string> is matched, so the inherited
@@ -379,7 +379,7 @@ namespace Elsano.Untity.Fakes
         /// <summary>
         /// Sets the shim for Generic DataTableExtension ToEnumerable(Of T)(DataTable): IEnumerable`1
         /// </summary>
-        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToEnumerable", 24)]
+        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToEnumerable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
         public static void ToEnumerableOf1DataTable<T> (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Data.DataTable, System.Collections.Generic.IEnumerable<T>> shim) where T: new()
         {
             // A generic method cannot be a property, so it takes the delegate as an argument. Each
@@ -456,7 +456,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime> GetMonthFirstDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMonthFirst", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMonthFirst", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "GetMonthFirst", typeof(System.DateTime), typeof(System.DateTime));
@@ -468,7 +468,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime> GetMonthLastDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMonthLast", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMonthLast", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "GetMonthLast", typeof(System.DateTime), typeof(System.DateTime));
@@ -480,7 +480,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime> GetWeekFirstDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWeekFirst", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWeekFirst", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "GetWeekFirst", typeof(System.DateTime), typeof(System.DateTime));
@@ -492,7 +492,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime> GetWeekLastDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWeekLast", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWeekLast", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "GetWeekLast", typeof(System.DateTime), typeof(System.DateTime));
@@ -504,7 +504,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, int> GetWeekOfYearDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWeekOfYear", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWeekOfYear", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is int. The delegate alone decides the week number while the
@@ -518,7 +518,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, string> ToStandardDateStringDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToStandardDateString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToStandardDateString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "ToStandardDateString", typeof(string), typeof(System.DateTime));
@@ -530,7 +530,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, string> ToStandardStringDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToStandardString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToStandardString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "ToStandardString", typeof(string), typeof(System.DateTime));
@@ -542,7 +542,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, string> ToStandardTimeStringDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToStandardTimeString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToStandardTimeString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeExtension), "ToStandardTimeString", typeof(string), typeof(System.DateTime));
@@ -615,7 +615,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime, System.TimeSpan> CalcuDiffDateTimeDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcuDiff", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcuDiff", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is TimeSpan, while CalcuDiffMonth and CalcuDiffYear below return
@@ -629,7 +629,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime, int> CalcuDiffMonthDateTimeDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcuDiffMonth", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcuDiffMonth", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeHelper), "CalcuDiffMonth", typeof(int), typeof(System.DateTime), typeof(System.DateTime));
@@ -641,7 +641,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime, int> CalcuDiffYearDateTimeDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcuDiffYear", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcuDiffYear", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeHelper), "CalcuDiffYear", typeof(int), typeof(System.DateTime), typeof(System.DateTime));
@@ -653,7 +653,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime, System.DateTime> GetMaxDateTimeDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMax", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMax", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the two-argument GetMax is matched here. The sequence overload is shimmed
@@ -669,7 +669,7 @@ namespace Elsano.Untity.Fakes
         {
             // GetMax has two overloads. The parameter type list passed below picks this one, so a
             // delegate set here leaves the two-argument overload on the current behaviour.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMax", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMax", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the overload taking IEnumerable<DateTime> is detoured. Whatever the real
@@ -684,7 +684,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, System.DateTime, System.DateTime> GetMinDateTimeDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMin", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the two-argument GetMin is matched here. The sequence overload is shimmed
@@ -700,7 +700,7 @@ namespace Elsano.Untity.Fakes
         {
             // GetMin is overloaded like GetMax. The IEnumerable<DateTime> parameter type below
             // selects this overload alone.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMin", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMin", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeHelper), "GetMin", typeof(System.DateTime), typeof(System.Collections.Generic.IEnumerable<System.DateTime>));
@@ -772,7 +772,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DateTimeTransfer> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detours the parameterless constructor of DateTimeTransfer. The delegate receives
@@ -786,7 +786,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, System.DateTime> FromSecondsInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FromSeconds", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FromSeconds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter is matched as long (Int64). A delegate taking int does not fit
@@ -800,7 +800,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime, long> ToSecondsDateTime
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToSeconds", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToSeconds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type must be long to match ToSeconds.
@@ -873,7 +873,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DoubleListHelper> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Detours the parameterless constructor of DoubleListHelper. The delegate receives
@@ -887,7 +887,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Collections.Generic.List<Nullable<double>>> ToEmptyListString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToEmptyList", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToEmptyList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is List<Nullable<double>>, unlike ToList, which returns
@@ -901,7 +901,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<Nullable<double>>, string> ToEmptyStringIEnumerableOfNullableOfDouble
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToEmptyString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToEmptyString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The element type is Nullable<double>, not double. A delegate written for
@@ -915,7 +915,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, System.Collections.Generic.List<double>> ToListString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToList", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The return type is part of the match. The shimmed ToList must return
@@ -929,7 +929,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<double>, string> ToStringIEnumerableOfDouble
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Only the static ToString taking IEnumerable<double> is matched. ToEmptyString,
@@ -1004,7 +1004,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Enum, string> GetDescriptionTextEnum
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDescriptionText", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDescriptionText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter is System.Enum, so one delegate serves every enum type passed in.
@@ -1017,7 +1017,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Enum, string> GetDisplayTextEnum
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDisplayText", 24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetDisplayText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Like GetDescriptionText, this takes System.Enum, so one delegate covers all enum

@@ -82,7 +82,7 @@ namespace Elsano.Untity.Fakes
         {
             // The ShimMethod attribute ties this setter to the ".ctor" member, so the Fakes
             // runtime redirects the parameterless constructor.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor",20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor",global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The null instance argument applies the shim to every UserRegister built with the
@@ -99,7 +99,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose",20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose",global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless action into one that takes a UserRegister, and
@@ -117,7 +117,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Elsano.Untity.UserRegister> Dispose
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose",20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose",global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The null instance means every UserRegister's Dispose runs this delegate, which
@@ -138,7 +138,7 @@ namespace Elsano.Untity.Fakes
         {
             // The getter and setter of AdminType are shimmed separately, so replacing one leaves
             // the other on its real code or on the type's current behavior.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AdminType",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AdminType",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // This is a static property, so the replacement value is seen by all callers
@@ -152,7 +152,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> AdminTypeSetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AdminType",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AdminType",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The single int entry in the type array must match the real setter's signature,
@@ -170,7 +170,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> CorpIDGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CorpID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CorpID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Tests that read CorpID get whatever this delegate returns. Calls to the setter
@@ -184,7 +184,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> CorpIDSetInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CorpID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CorpID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_CorpID", typeof(void), new global::System.Type[]{typeof(long)});
@@ -200,7 +200,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> LoginAccountIDGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoginAccountID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoginAccountID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The parameter list is empty and the return type is long, which together pick out
@@ -214,7 +214,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> LoginAccountIDSetInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoginAccountID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoginAccountID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_LoginAccountID", typeof(void), new global::System.Type[]{typeof(long)});
@@ -230,7 +230,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> LoginTypeIDGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoginTypeID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LoginTypeID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The static getter of LoginTypeID is detoured for every caller while the shims
@@ -244,7 +244,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> LoginTypeIDSetInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoginTypeID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LoginTypeID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_LoginTypeID", typeof(void), new global::System.Type[]{typeof(long)});
@@ -260,7 +260,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> ProjectIDGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProjectID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProjectID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // ProjectID is static, so this one delegate replaces the value seen by all
@@ -274,7 +274,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> ProjectIDSetInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProjectID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProjectID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_ProjectID", typeof(void), new global::System.Type[]{typeof(long)});
@@ -292,7 +292,7 @@ namespace Elsano.Untity.Fakes
         {
             // The ShimMethod attribute ties this setter to Regist. The full parameter types in the
             // property name tell it apart from any other Regist overload.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Regist",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Regist",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The nine types must match Regist's exact order (long, long, int, string, string,
@@ -310,7 +310,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> SoftwareIDGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SoftwareID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SoftwareID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The static getter of SoftwareID is detoured process-wide while shims are active.
@@ -323,7 +323,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> SoftwareIDSetInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SoftwareID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SoftwareID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_SoftwareID", typeof(void), new global::System.Type[]{typeof(long)});
@@ -339,7 +339,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> UserIDGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Replaces the static UserID getter for every caller, independent of the UserID
@@ -353,7 +353,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> UserIDSetInt64
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserID",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserID",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_UserID", typeof(void), new global::System.Type[]{typeof(long)});
@@ -369,7 +369,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> UserNameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserName",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserName",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // Any string the delegate returns, null included, becomes the value callers read
@@ -383,7 +383,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> UserNameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserName",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserName",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_UserName", typeof(void), new global::System.Type[]{typeof(string)});
@@ -399,7 +399,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> UserTagGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserTag",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UserTag",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 // The UserTag getter is replaced on its own. Its setter keeps its current behavior
@@ -413,7 +413,7 @@ namespace Elsano.Untity.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> UserTagSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserTag",24)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UserTag",global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Elsano.Untity.UserRegister), "set_UserTag", typeof(void), new global::System.Type[]{typeof(string)});

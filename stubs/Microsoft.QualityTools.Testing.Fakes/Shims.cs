@@ -41,28 +41,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     }
 
     /// <summary>
-    /// How a shimmed member binds, as BindingFlags bits (src casts those values).
-    /// </summary>
-    [Flags]
-    public enum ShimCallBehavior
-    {
-    }
-
-    /// <summary>
     /// Marks a shim setter or method and the member it shims.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method)]
     public sealed class ShimMethodAttribute : Attribute
     {
-        public ShimMethodAttribute(string name, int flags)
-        {
-        }
-
         public ShimMethodAttribute(string name, BindingFlags flags)
-        {
-        }
-
-        public ShimMethodAttribute(string name, ShimCallBehavior flags)
         {
         }
     }
