@@ -45,10 +45,9 @@ namespace Elsano.Untity.Fakes
 
         public static FakesDelegates.Func<System.Func<TIn, TOut>> GetFunc
         {
-            // GetFunc is non-public, which is why SetShimNonPublicStatic is used and the value is
-            // cast to Delegate first.
+            // GetFunc is non-public, which is why SetShimNonPublicStatic is used.
             [ShimMethod("GetFunc", BindingFlags.Static | BindingFlags.NonPublic)]
-            set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Func<global::System.Func<TIn, TOut>>)value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), "GetFunc", typeof(System.Func<TIn, TOut>), new Type[] {}); }
+            set { ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), "GetFunc", typeof(System.Func<TIn, TOut>), new Type[] {}); }
         }
 
         public static FakesDelegates.Action StaticConstructor
@@ -56,7 +55,7 @@ namespace Elsano.Untity.Fakes
             // Detouring the static constructor stops the real type initializer from running for
             // this closed generic type, so any static state it would set up stays unset.
             [ShimMethod(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
-            set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Action)value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), ".cctor", typeof(void), new Type[] {}); }
+            set { ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Elsano.Untity.TransExp<TIn, TOut>), ".cctor", typeof(void), new Type[] {}); }
         }
 
         public static FakesDelegates.Func<TIn, TOut> TranslateT0

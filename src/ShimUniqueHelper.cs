@@ -81,7 +81,7 @@ namespace Elsano.Untity.Fakes
             // GetFormat is non-public. It is detoured by its exact signature, and the int overload
             // is distinct from the int? overload.
             [ShimMethod("GetFormat", BindingFlags.Static | BindingFlags.NonPublic)]
-            set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Func<string, string, int, string>)value, typeof(global::Elsano.Untity.UniqueHelper), "GetFormat", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
+            set { ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Elsano.Untity.UniqueHelper), "GetFormat", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
         }
 
         public static FakesDelegates.Func<string, string, int?, string> GetFormatStringStringNullableOfInt32
@@ -89,7 +89,7 @@ namespace Elsano.Untity.Fakes
             // This covers only calls that go through the int? overload. A call that binds the int
             // overload is not redirected by this setter.
             [ShimMethod("GetFormat", BindingFlags.Static | BindingFlags.NonPublic)]
-            set { ShimRuntime.SetShimNonPublicStatic((Delegate)(FakesDelegates.Func<string, string, int?, string>)value, typeof(global::Elsano.Untity.UniqueHelper), "GetFormat", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
+            set { ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Elsano.Untity.UniqueHelper), "GetFormat", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
         }
     }
 }

@@ -100,7 +100,7 @@ namespace Elsano.Untity.Fakes
             public static FakesDelegates.Func<global::Elsano.Untity.UniqueNameCreater, string, System.Collections.Generic.List<string>, string, string> CreateStringListOfStringString
             {
                 [ShimMethod("Create", BindingFlags.Instance | BindingFlags.Public)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "Create", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "Create", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
             }
 
             /// <summary>
@@ -110,7 +110,7 @@ namespace Elsano.Untity.Fakes
             public static FakesDelegates.Func<global::Elsano.Untity.UniqueNameCreater, string, System.Collections.Generic.List<string>, string, string> Create_NullStringListOfStringString
             {
                 [ShimMethod("Create_Null", BindingFlags.Instance | BindingFlags.Public)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "Create_Null", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "Create_Null", typeof(string), new Type[] { typeof(string), typeof(System.Collections.Generic.List<string>), typeof(string) }); }
             }
 
             public static FakesDelegates.Func<global::Elsano.Untity.UniqueNameCreater, string, string, int, string> GetFormatNameStringStringInt32
@@ -118,7 +118,7 @@ namespace Elsano.Untity.Fakes
                 // This detours the non-public int overload for every instance, and the instance
                 // comes first in the delegate.
                 [ShimMethod("GetFormatName", BindingFlags.Instance | BindingFlags.NonPublic)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int) }); }
             }
 
             public static FakesDelegates.Func<global::Elsano.Untity.UniqueNameCreater, string, string, int?, string> GetFormatNameStringStringNullableOfInt32
@@ -126,7 +126,7 @@ namespace Elsano.Untity.Fakes
                 // This detours the non-public int? overload for every instance. It must be set
                 // apart from the int overload.
                 [ShimMethod("GetFormatName", BindingFlags.Instance | BindingFlags.NonPublic)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Elsano.Untity.UniqueNameCreater), null, "GetFormatName", typeof(string), new Type[] { typeof(string), typeof(string), typeof(int?) }); }
             }
         }
     }
