@@ -11,7 +11,7 @@ namespace Elsano.Untity.Fakes.Tests
     /// <summary>
     /// The real behaviour of the library's list, text, date, number, unique-name and user helpers.
     /// </summary>
-    public class LibraryPart1Tests
+    public class TextDateAndNumberTests
     {
         [Fact]
         public void ListsAndTextConvertBothWays()

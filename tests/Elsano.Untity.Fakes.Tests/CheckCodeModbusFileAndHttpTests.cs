@@ -13,7 +13,7 @@ namespace Elsano.Untity.Fakes.Tests
     /// <summary>
     /// Real behaviour of check codes, Modbus frames, streams, files, sizes and HTTP.
     /// </summary>
-    public class LibraryPart2Tests
+    public class CheckCodeModbusFileAndHttpTests
     {
         private static readonly byte[] Check = Encoding.ASCII.GetBytes("123456789");
 

@@ -13,7 +13,7 @@ namespace Elsano.Untity.Fakes.Tests
     /// <summary>
     /// Real behaviour of JSON models, translation, sequences and tables, enum texts and geometry.
     /// </summary>
-    public class LibraryPart3Tests
+    public class JsonTableEnumAndGeometryTests
     {
         public class Item : JsonModel<Item>
         {
